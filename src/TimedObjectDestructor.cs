@@ -1,6 +1,8 @@
 [global::System.Serializable]
 public partial class TimedObjectDestructor : global::UnityEngine.MonoBehaviour
 {
+    public float timeOut;
+    public bool detachChildren;
     public virtual void Awake()
     {
         // Invoked by name, so renaming DestroyNow breaks it; timeOut is read only here.

@@ -1,6 +1,7 @@
 [global::System.Serializable]
 public partial class cameraMove : global::UnityEngine.MonoBehaviour
 {
+    public float X, Y, rSpeed, mSpeed;
     public virtual void Update()
     {
         X += global::UnityEngine.Input.GetAxis("Mouse X") * rSpeed;
