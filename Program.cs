@@ -5,7 +5,7 @@ var destructor = new TimedObjectDestructor { detachChildren = bool.Parse(args[0]
 var child = new GameObject();
 destructor.transform.children.Add(child);
 string[] axes = { "Mouse X", "Mouse Y", "Horizontal", "Vertical" };
-for (int i = 0; i < 4; i++)
+for (int i = 0; i < axes.Length; i++)
     Input.axes[axes[i]] = float.Parse(args[i + 1]);
 destructor.Awake();
 for (Time.deltaTime = 0.25f; Time.time < 2; Time.time += Time.deltaTime)
